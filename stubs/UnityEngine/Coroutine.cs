@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.Coroutine.
+namespace UnityEngine
+{
+	public class Coroutine
+	{
+	}
+}

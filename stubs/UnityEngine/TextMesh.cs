@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.TextMesh.
+namespace UnityEngine
+{
+	public class TextMesh : Component
+	{
+	}
+}

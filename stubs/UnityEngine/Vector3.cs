@@ -1,0 +1,10 @@
+// Stand-in for Unity's UnityEngine.Vector3.
+namespace UnityEngine
+{
+	public struct Vector3
+	{
+		public float x;
+		public float y;
+		public float z;
+	}
+}
