@@ -6,8 +6,9 @@ public class FacebookLogin : Midelio.Singleton<FacebookLogin>
 	public string Permissions = "basic_info,publish_actions,email";
     private FacebookEventSystem facebookEventSystem;
 
-    private void Awake()
+    public override void Awake()
     {
+        base.Awake();
         facebookEventSystem = Midelio.Singleton<FacebookEventSystem>.Instance;
     }
 
