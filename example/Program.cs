@@ -47,6 +47,7 @@ public static class Program
 		banner.Position = AdPosition.Bottom;
 		banner.SendMessage("Start");
 		FacebookEventSystem.Instance.OnLoggedIn += () => Debug.Log("FacebookEventSystem: logged in");
+		FacebookEventSystem.Instance.OnLoggedOut += () => Debug.Log("FacebookEventSystem: logged out");
 		Add<FacebookLogin>().SendMessage("OnClick");
 		FacebookShare share = Add<FacebookShare>();
 		share.ApplicationName = "jumper";
