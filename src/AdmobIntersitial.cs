@@ -30,4 +30,9 @@ public class AdmobIntersitial : MonoBehaviour {
 			interstitial.Show();
 		}
 	}
+
+	void OnDestroy(){
+		interstitial.AdLoaded -= HandleAdLoaded;
+		interstitial.Destroy();
+	}
 }

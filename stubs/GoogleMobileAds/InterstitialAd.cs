@@ -34,5 +34,10 @@ namespace GoogleMobileAds.Api
 		{
 			Debug.Log("Interstitial shown: " + adUnitId);
 		}
+
+		public void Destroy()
+		{
+			Debug.Log("Interstitial removed: " + adUnitId);
+		}
 	}
 }
