@@ -14,12 +14,12 @@ public class TutorialDirector : MonoBehaviour
 	void Start ()
 	{
 		if (PlayerPrefs.HasKey("DIALOGUE0"))
-				StartCoroutine(Start2());
+				StartCoroutine(ScheduleTutorials());
 		}
 	/// <summary>
 	/// Each hint gets its own coroutine, so delays all count from start rather than adding up.
 	/// </summary>
-	public IEnumerator Start2()
+	public IEnumerator ScheduleTutorials()
 	{
 				foreach (ScheduledTutorial st in ScheduledTutorials) {
 						StartCoroutine (TriggerTutorialAfterSeconds (st, st.SecondsToWaitSinceStart));
