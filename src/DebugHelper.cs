@@ -4,7 +4,7 @@ public class DebugHelper  {
 
 	public static void Log(string msg) {
 
-		#if UNITY_iOS
+		#if UNITY_IOS
 			Debug.Log(msg);
 		#elif UNITY_ANDROID
 			Debug.Log(msg);
@@ -13,7 +13,7 @@ public class DebugHelper  {
 
 	public static void LogError(string msg) {
 
-		#if UNITY_iOS
+		#if UNITY_IOS
 			Debug.LogError(msg);
 		#elif UNITY_ANDROID
 			Debug.LogError(msg);
